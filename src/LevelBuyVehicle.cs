@@ -38,7 +38,7 @@ public class LevelBuyVehicle : MonoBehaviour
 		else
 		{
 			GameConstants.POPUP_MESSAGE= "You need "+price+" points to unlock this bike!";
-			GameObject go =Instantiate(Resources.Load("SubMenusNew/LevelOutOfCoins")) as GameObject; 
+			Instantiate(Resources.Load("SubMenusNew/LevelOutOfCoins"));
 		}
 		// Runs on both paths, so the pop-up always closes.
 		Destroy(this.gameObject);
